@@ -13,7 +13,7 @@ using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 
-static class Program
+public static class Program
 {
     static int Main(string[] args)
     {
@@ -23,7 +23,7 @@ static class Program
         foreach (var name in args.Length > 0 ? args : new[] { "smnsyshlpinq2", "smnsyshlpinq3", "smnsyshlpinq4" })
         {
             Console.WriteLine("== smnsyshlp_." + name);
-            screen = Activator.CreateInstance(Type.GetType("smnsyshlp_." + name + ", smnsyshlp", true));
+            screen = Load(name);
             var ilbo = (IILBO)screen;
             var context = (IContext)screen;
             var callOut = (IIlboCallOut)screen;
@@ -54,7 +54,7 @@ static class Program
             foreach (var hook in typeof(IIlboCallOut).GetMethods())
             {
                 var parameters = hook.GetParameters();
-                var values = parameters.Select(p => Sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, context)).ToArray();
+                var values = parameters.Select(p => Sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, context, manager)).ToArray();
                 object result = hook.Invoke(callOut, values);
                 var byRef = parameters.Where(p => p.ParameterType.IsByRef).Select(p => p.Name + "=" + Text(values[p.Position]));
                 string form = string.Join(", ", parameters.Select(p => (p.ParameterType.IsByRef ? "ref " : "") + p.ParameterType.Name.TrimEnd('&').Split('`')[0]));
@@ -76,7 +76,13 @@ static class Program
         return 0;
     }
 
-    static HttpSessionState StartRequest()
+    /// <summary>Creates a screen extension as the host does: by type name from the smnsyshlp assembly.</summary>
+    public static object Load(string name)
+    {
+        return Activator.CreateInstance(Type.GetType("smnsyshlp_." + name + ", smnsyshlp", true));
+    }
+
+    public static HttpSessionState StartRequest()
     {
         var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(TextWriter.Null));
         SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("example", new SessionStateItemCollection(),
@@ -85,7 +91,7 @@ static class Program
         return context.Session;
     }
 
-    static XmlNode ScreenInfo()
+    public static XmlNode ScreenInfo()
     {
         var doc = new XmlDocument();
         doc.LoadXml("<ScreenInfo><TabName>default</TabName><TaskName></TaskName><Pagination><CurrentPg>1</CurrentPg><RecordsPerPg>10</RecordsPerPg></Pagination>"
@@ -93,7 +99,8 @@ static class Program
         return doc.DocumentElement;
     }
 
-    static object Sample(Type type, IContext context)
+    /// <summary>A sample argument of the given parameter type, as the host would hand it in.</summary>
+    public static object Sample(Type type, IContext context, ISessionManager manager)
     {
         if (type == typeof(string)) return "sample";
         if (type == typeof(long)) return 1L;
@@ -106,8 +113,8 @@ static class Program
         if (type == typeof(AsyncCallback)) return new AsyncCallback(ar => { });
         if (type == typeof(VWRequestState)) return new VWRequestState();
         if (type == typeof(IAsyncResult)) return Task.CompletedTask;
-        if (type == typeof(ISessionManager)) return HttpContext.Current.Session["SessionManager"];
-        if (type == typeof(IMessage)) return ((ISessionManager)HttpContext.Current.Session["SessionManager"]).GetMessageObject();
+        if (type == typeof(ISessionManager)) return manager;
+        if (type == typeof(IMessage)) return manager.GetMessageObject();
         if (type == typeof(IContext)) return context;
         return null;
     }
