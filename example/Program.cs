@@ -54,14 +54,14 @@ public static class Program
             foreach (var hook in typeof(IIlboCallOut).GetMethods())
             {
                 var parameters = hook.GetParameters();
-                var values = parameters.Select(p => Sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, context, manager)).ToArray();
+                var values = Arguments(hook, context, manager);
                 object result = hook.Invoke(callOut, values);
                 var byRef = parameters.Where(p => p.ParameterType.IsByRef).Select(p => p.Name + "=" + Text(values[p.Position]));
                 string form = string.Join(", ", parameters.Select(p => (p.ParameterType.IsByRef ? "ref " : "") + p.ParameterType.Name.TrimEnd('&').Split('`')[0]));
                 Show(hook.Name + "(" + form + ")", (hook.ReturnType == typeof(void) ? "done" : Text(result)) + (byRef.Any() ? "; " + string.Join(", ", byRef) : ""));
             }
 
-            screen.GetType().GetMethod("FillMessageObject").Invoke(screen, new object[] { name + " : example", "ILBO0001", "sample error" });
+            FillMessageObject(screen, name + " : example", "ILBO0001", "sample error");
         }
 
         var messages = (MessageList)manager.GetMessageObject();
@@ -71,7 +71,7 @@ public static class Program
 
         int before = messages.Entries.Count;
         StartRequest();
-        screen.GetType().GetMethod("FillMessageObject").Invoke(screen, new object[] { "example", "ILBO0001", "sample error" });
+        FillMessageObject(screen, "example", "ILBO0001", "sample error");
         Console.WriteLine("== without \"SessionManager\" in the session: nothing thrown, " + (messages.Entries.Count - before) + " added");
         return 0;
     }
@@ -80,6 +80,12 @@ public static class Program
     public static object Load(string name)
     {
         return Activator.CreateInstance(Type.GetType("smnsyshlp_." + name + ", smnsyshlp", true));
+    }
+
+    /// <summary>Calls the screen extension's own FillMessageObject, which no interface declares.</summary>
+    public static void FillMessageObject(object screen, string label, string code, string text)
+    {
+        screen.GetType().GetMethod("FillMessageObject").Invoke(screen, new object[] { label, code, text });
     }
 
     public static HttpSessionState StartRequest()
@@ -99,8 +105,13 @@ public static class Program
         return doc.DocumentElement;
     }
 
-    /// <summary>A sample argument of the given parameter type, as the host would hand it in.</summary>
-    public static object Sample(Type type, IContext context, ISessionManager manager)
+    /// <summary>Sample arguments for a hook, one a parameter, as the host would hand them in.</summary>
+    public static object[] Arguments(System.Reflection.MethodInfo hook, IContext context, ISessionManager manager)
+    {
+        return hook.GetParameters().Select(p => Sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, context, manager)).ToArray();
+    }
+
+    static object Sample(Type type, IContext context, ISessionManager manager)
     {
         if (type == typeof(string)) return "sample";
         if (type == typeof(long)) return 1L;

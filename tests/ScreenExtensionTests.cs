@@ -70,7 +70,7 @@ public class ScreenExtensionTests
         foreach (var hook in hooks)
         {
             var parameters = hook.GetParameters();
-            var args = parameters.Select(p => Program.Sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, (IContext)screen, new SessionManager())).ToArray();
+            var args = Program.Arguments(hook, (IContext)screen, new SessionManager());
             var sent = (object[])args.Clone();
             var result = hook.Invoke(screen, args);
             object expected = hook.ReturnType == typeof(bool) ? true : hook.ReturnType == typeof(long) ? 1L : hook.ReturnType == typeof(string) ? "" : (object)null;
@@ -83,11 +83,6 @@ public class ScreenExtensionTests
         }
     }
 
-    static void FillMessageObject(object screen, string label, string code, string text)
-    {
-        screen.GetType().GetMethod("FillMessageObject").Invoke(screen, new object[] { label, code, text });
-    }
-
     [Theory, MemberData(nameof(Screens))]
     public void FillMessageObjectReportsToTheSessionsMessageList(string screen)
     {
@@ -96,13 +91,13 @@ public class ScreenExtensionTests
         try
         {
             Program.StartRequest()["SessionManager"] = manager;
-            FillMessageObject(Program.Load(screen), "label", "ILBO0004", "text");
+            Program.FillMessageObject(Program.Load(screen), "label", "ILBO0004", "text");
             Assert.Equal(new[] { "ILBO0004", "text", "label", "", "5" }, messages.Entries.Single());
 
             Program.StartRequest()["Other"] = manager;
-            FillMessageObject(Program.Load(screen), "label", "ILBO0004", "text");
+            Program.FillMessageObject(Program.Load(screen), "label", "ILBO0004", "text");
             HttpContext.Current = null;
-            FillMessageObject(Program.Load(screen), "label", "ILBO0004", "text");
+            Program.FillMessageObject(Program.Load(screen), "label", "ILBO0004", "text");
             Assert.Single(messages.Entries);
         }
         finally
