@@ -2566,8 +2566,8 @@ namespace smnsyshlp_
             }
             catch (Exception e)
             {
-                string sMethod = "smnsyshlpinq2 : PreProcess1()";
-                FillMessageObject(sMethod, "ILBO0011", e.Message);
+                string sMethod = "smnsyshlpinq2 : PreProcess2()";
+                FillMessageObject(sMethod, "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
 
             }
@@ -2588,8 +2588,8 @@ namespace smnsyshlp_
             }
             catch (Exception e)
             {
-                string sMethod = "smnsyshlpinq2 : PreProcess1()";
-                FillMessageObject(sMethod, "ILBO0011", e.Message);
+                string sMethod = "smnsyshlpinq2 : PreProcess2()";
+                FillMessageObject(sMethod, "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
 
             }
@@ -2743,8 +2743,8 @@ namespace smnsyshlp_
             }
             catch (Exception e)
             {
-                string sMethod = "smnsyshlpinq2 : PreProcess1()";
-                FillMessageObject(sMethod, "ILBO0011", e.Message);
+                string sMethod = "smnsyshlpinq2 : PreProcess3()";
+                FillMessageObject(sMethod, "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
 
             }
@@ -2765,8 +2765,8 @@ namespace smnsyshlp_
             }
             catch (Exception e)
             {
-                string sMethod = "smnsyshlpinq2 : PreProcess1()";
-                FillMessageObject(sMethod, "ILBO0011", e.Message);
+                string sMethod = "smnsyshlpinq2 : PreProcess3()";
+                FillMessageObject(sMethod, "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
 
             }

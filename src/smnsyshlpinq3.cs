@@ -1403,8 +1403,8 @@ namespace smnsyshlp_
         }
 
         /// <summary>
-        /// The failure text and code here read "PreProcess1()" and ILBO0011, not the PreProcess2
-        /// pair. Messages from this stage are filed under the PreProcess1 code.
+        /// Runs after the PreProcess2 service call. A failure here reports "PreProcess2()" and
+        /// ILBO0012, like the other PreProcess2 stages.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1414,7 +1414,7 @@ namespace smnsyshlp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnsyshlpinq3 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnsyshlpinq3 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1426,7 +1426,7 @@ namespace smnsyshlp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnsyshlpinq3 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnsyshlpinq3 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1511,7 +1511,7 @@ namespace smnsyshlp_
             }
         }
         /// <summary>
-        /// Like the PreProcess2 after-service stage, this one reports "PreProcess1()" and ILBO0011.
+        /// Runs after the PreProcess3 service call and reports "PreProcess3()" and ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1521,7 +1521,7 @@ namespace smnsyshlp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnsyshlpinq3 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnsyshlpinq3 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1533,7 +1533,7 @@ namespace smnsyshlp_
             }
             catch (Exception ex)
             {
-                FillMessageObject("smnsyshlpinq3 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("smnsyshlpinq3 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

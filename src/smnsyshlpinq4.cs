@@ -1435,8 +1435,8 @@ namespace smnsyshlp_
             }
         }
         /// <summary>
-        /// Runs after the PreProcess2 service call. It reports with the PreProcess1 label and code
-        /// ILBO0011.
+        /// Runs after the PreProcess2 service call. It reports with the PreProcess2 label and code
+        /// ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<String, object> htContextItems)
         {
@@ -1444,7 +1444,7 @@ namespace smnsyshlp_
             { return true; }
             catch (Exception exx)
             {
-                FillMessageObject("smnsyshlpinq4 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnsyshlpinq4 : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1458,7 +1458,7 @@ namespace smnsyshlp_
             { return true; }
             catch (Exception exx)
             {
-                FillMessageObject("smnsyshlpinq4 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnsyshlpinq4 : PreProcess2()", "ILBO0012", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1548,8 +1548,8 @@ namespace smnsyshlp_
             }
         }
         /// <summary>
-        /// Runs after the PreProcess3 service call. It reports with the PreProcess1 label and code
-        /// ILBO0011.
+        /// Runs after the PreProcess3 service call. It reports with the PreProcess3 label and code
+        /// ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<String, object> htContextItems)
         {
@@ -1557,7 +1557,7 @@ namespace smnsyshlp_
             { return true; }
             catch (Exception exx)
             {
-                FillMessageObject("smnsyshlpinq4 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnsyshlpinq4 : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1570,7 +1570,7 @@ namespace smnsyshlp_
             { return true; }
             catch (Exception exx)
             {
-                FillMessageObject("smnsyshlpinq4 : PreProcess1()", "ILBO0011", exx.Message);
+                FillMessageObject("smnsyshlpinq4 : PreProcess3()", "ILBO0013", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
